@@ -121,6 +121,43 @@ namespace CSMyCareNet.domain {
             }
         }
     }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:be:cin:mycarenet:1.0:carenet:types")]
+    public partial class NurseContractualCareDetailType {
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:be:cin:mycarenet:1.0:carenet:types")]
+    public enum MessageNatureType {
+        
+        /// <remarks/>
+        visit,
+        
+        /// <remarks/>
+        agreementClosure,
+        
+        /// <remarks/>
+        newProvider,
+        
+        /// <remarks/>
+        decisionModification,
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.42")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="urn:be:cin:mycarenet:1.0:carenet:types")]
+    public partial class SinglePalliativeCareRequestType {
+    }
 }
 
 #pragma warning restore 1591

@@ -43,8 +43,77 @@ namespace EVVIREN.be.mycarenet.pilot.xkms2
     public delegate void RegisterCompletedEventHandler(object sender, RegisterCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class RegisterCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public RegisterCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
     public delegate void RevokeCompletedEventHandler(object sender, RevokeCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class RevokeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public RevokeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
     public delegate void ValidateCompletedEventHandler(object sender, ValidateCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class ValidateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public ValidateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return this.results[0];
+            }
+        }
+    }
 }

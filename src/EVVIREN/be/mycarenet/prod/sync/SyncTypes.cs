@@ -14,6 +14,29 @@ namespace EVVIREN.be.mycarenet.prod.sync
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
     public delegate void EchoCompletedEventHandler(object sender, EchoCompletedEventArgs e);
 
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class EchoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public EchoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return this.results[0];
+            }
+        }
+    }
+
     [System.Serializable]
     [System.Xml.Serialization.XmlType(Namespace = "urn:be:cin:mycarenet:1.0:sync:types")]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.4016")]
@@ -50,7 +73,53 @@ namespace EVVIREN.be.mycarenet.prod.sync
     public delegate void ProcessCareProviderDocumentCompletedEventHandler(object sender, ProcessCareProviderDocumentCompletedEventArgs e);
 
     [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class ProcessCareProviderDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public ProcessCareProviderDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return this.results[0];
+            }
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
     public delegate void ProcessXmlDocumentCompletedEventHandler(object sender, ProcessXmlDocumentCompletedEventArgs e);
+
+    [System.CodeDom.Compiler.GeneratedCode("System.Web.Services", "2.0.50727.4016")]
+    [System.Diagnostics.DebuggerStepThrough]
+    [System.ComponentModel.DesignerCategory("code")]
+    public partial class ProcessXmlDocumentCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs
+    {
+        private object[] results;
+
+        public ProcessXmlDocumentCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) :
+                base(exception, cancelled, userState)
+        {
+            this.results = results;
+        }
+
+        public object Result
+        {
+            get
+            {
+                this.RaiseExceptionIfNecessary();
+                return this.results[0];
+            }
+        }
+    }
 
     [System.Serializable]
     [System.CodeDom.Compiler.GeneratedCode("System.Xml", "2.0.50727.4016")]
